@@ -38,6 +38,13 @@ namespace renlaVio {
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void __obj_PIPE_ChangedEventHandler();
 
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(__obj_PIPE), typeof(__obj_PIPE_EventProvider))]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public interface __obj_PIPE_Event {
+        
+        event __obj_PIPE_ChangedEventHandler Changed;
+    }
+
     /// <summary>
     /// Same pattern as the pipe sink but for the double-valued variable; its GUID, not its name, is
     /// what ties it to the native event source.
@@ -60,6 +67,13 @@ namespace renlaVio {
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void __var_DOUBLE_ChangedEventHandler();
 
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(__var_DOUBLE), typeof(__var_DOUBLE_EventProvider))]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public interface __var_DOUBLE_Event {
+        
+        event __var_DOUBLE_ChangedEventHandler Changed;
+    }
+
     /// <summary>
     /// Integer counterpart of the double sink, identical in shape; only the GUID differs, so a
     /// copied sink that keeps the old GUID would be matched against the wrong source.
@@ -78,6 +92,13 @@ namespace renlaVio {
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void __var_INTEGER_ChangedEventHandler();
 
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(__var_INTEGER), typeof(__var_INTEGER_EventProvider))]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public interface __var_INTEGER_Event {
+        
+        event __var_INTEGER_ChangedEventHandler Changed;
+    }
+
     /// <summary>
     /// String-variable counterpart of the integer and double sinks, again told apart only by GUID.
     /// </summary>
@@ -94,6 +115,13 @@ namespace renlaVio {
 
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void __var_STRING_ChangedEventHandler();
+
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(__var_STRING), typeof(__var_STRING_EventProvider))]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public interface __var_STRING_Event {
+        
+        event __var_STRING_ChangedEventHandler Changed;
+    }
 
     /// <summary>
     /// Dual interface of the list object, callable through its vtable or through IDispatch by
@@ -178,6 +206,12 @@ namespace renlaVio {
         bool FindNext();
     }
 
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("24505611-B9DB-42EC-A8C4-4C274F261269")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(obj_LISTClass))]
+    public interface obj_LIST : _obj_LIST, __obj_LIST_Event {
+    }
+
     /// <summary>
     /// Dual interface of the pipe object; as with the list interface, its declaration order is the
     /// vtable order and must stay as it is.
@@ -206,6 +240,12 @@ namespace renlaVio {
         bool SendTrigger();
     }
 
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("E5A0CA7B-F7E5-4002-AEE6-B4DCA9C20FFD")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(obj_PIPEClass))]
+    public interface obj_PIPE : _obj_PIPE, __obj_PIPE_Event {
+    }
+
     /// <summary>
     /// Each of the three variable interfaces declares only FireChanged, all with DispId 1610809349;
     /// no member declared here reads or writes the value itself.
@@ -222,6 +262,12 @@ namespace renlaVio {
     }
 
     [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("007431F1-A9B9-4C35-87AE-0A0BA9BDA2C9")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(var_DOUBLEClass))]
+    public interface var_DOUBLE : _var_DOUBLE, __var_DOUBLE_Event {
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("73624CED-B5DD-40A9-B64E-997B6DC9111C")]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsDual)]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4304)))]
@@ -230,6 +276,12 @@ namespace renlaVio {
         [System.Runtime.InteropServices.DispIdAttribute(1610809349)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void FireChanged();
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("73624CED-B5DD-40A9-B64E-997B6DC9111C")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(var_INTEGERClass))]
+    public interface var_INTEGER : _var_INTEGER, __var_INTEGER_Event {
     }
 
     /// <summary>
@@ -245,6 +297,12 @@ namespace renlaVio {
         [System.Runtime.InteropServices.DispIdAttribute(1610809349)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void FireChanged();
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("8A4F98E0-399D-4350-9B5B-100A195971A3")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(var_STRINGClass))]
+    public interface var_STRING : _var_STRING, __var_STRING_Event {
     }
 
     /// <summary>
@@ -445,6 +503,8 @@ namespace renlaVio {
         [System.Runtime.InteropServices.DispIdAttribute(1610809380)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern bool FindNext();
+
+        public virtual extern event __obj_LIST_ChangedEventHandler Changed;
     }
 
     /// <summary>
@@ -474,6 +534,8 @@ namespace renlaVio {
         [System.Runtime.InteropServices.DispIdAttribute(1610809351)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern bool SendTrigger();
+
+        public virtual extern event __obj_PIPE_ChangedEventHandler Changed;
     }
 
     /// <summary>
@@ -491,6 +553,8 @@ namespace renlaVio {
         [System.Runtime.InteropServices.DispIdAttribute(1610809349)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern void FireChanged();
+
+        public virtual extern event __var_DOUBLE_ChangedEventHandler Changed;
     }
 
     /// <summary>
@@ -508,6 +572,8 @@ namespace renlaVio {
         [System.Runtime.InteropServices.DispIdAttribute(1610809349)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern void FireChanged();
+
+        public virtual extern event __var_INTEGER_ChangedEventHandler Changed;
     }
 
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -525,5 +591,7 @@ namespace renlaVio {
         [System.Runtime.InteropServices.DispIdAttribute(1610809349)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern void FireChanged();
+
+        public virtual extern event __var_STRING_ChangedEventHandler Changed;
     }
 }

@@ -184,6 +184,11 @@ namespace renlaVio
         /// The argument must implement IConnectionPointContainer, otherwise the cast throws
         /// InvalidCastException here rather than on the first add.
         /// </summary>
+        event __var_INTEGER_ChangedEventHandler __var_INTEGER_Event.Changed
+        {
+            add { add_Changed(value); }
+            remove { remove_Changed(value); }
+        }
         public __var_INTEGER_EventProvider(object RCWofConnectionPointContainer)
         {
             m_ConnectionPointContainer = (IConnectionPointContainer)RCWofConnectionPointContainer;
@@ -303,6 +308,11 @@ namespace renlaVio
             {
                 Monitor.Exit(this);
             }
+        }
+        event __var_DOUBLE_ChangedEventHandler __var_DOUBLE_Event.Changed
+        {
+            add { add_Changed(value); }
+            remove { remove_Changed(value); }
         }
         public __var_DOUBLE_EventProvider(object RCWofConnectionPointContainer)
         {
@@ -424,6 +434,11 @@ namespace renlaVio
                 Monitor.Exit(this);
             }
         }
+        event __obj_LIST_ChangedEventHandler __obj_LIST_Event.Changed
+        {
+            add { add_Changed(value); }
+            remove { remove_Changed(value); }
+        }
         public __obj_LIST_EventProvider(object RCWofConnectionPointContainer)
         {
             m_ConnectionPointContainer = (IConnectionPointContainer)RCWofConnectionPointContainer;
@@ -539,6 +554,11 @@ namespace renlaVio
                 Monitor.Exit(this);
             }
         }
+        event __var_STRING_ChangedEventHandler __var_STRING_Event.Changed
+        {
+            add { add_Changed(value); }
+            remove { remove_Changed(value); }
+        }
         public __var_STRING_EventProvider(object RCWofConnectionPointContainer)
         {
             m_ConnectionPointContainer = (IConnectionPointContainer)RCWofConnectionPointContainer;
@@ -652,6 +672,11 @@ namespace renlaVio
             {
                 Monitor.Exit(this);
             }
+        }
+        event __obj_PIPE_ChangedEventHandler __obj_PIPE_Event.Changed
+        {
+            add { add_Changed(value); }
+            remove { remove_Changed(value); }
         }
         public __obj_PIPE_EventProvider(object RCWofConnectionPointContainer)
         {
@@ -792,6 +817,18 @@ namespace renlaVio
 
     #endregion
 
+    #region Functions
+    /// <summary>
+    /// Coclass interface: it carries _Functions' Guid, and new Functions() creates a
+    /// FunctionsClass.
+    /// </summary>
+    [ComImport, Guid("3875F91F-D31E-4131-AB70-EE0B52B8A329"), CoClass(typeof(FunctionsClass))]
+    public interface Functions : _Functions
+    {
+    }
+
+    #endregion
+
     #region _Info
     /// <summary>
     /// Dual interface behind InfoClass. As with _Functions, member order fixes the vtable slots and
@@ -826,6 +863,17 @@ namespace renlaVio
     }
 
     #endregion
+
+    #region Info
+    /// <summary>
+    /// Coclass interface: it carries _Info's Guid, and new Info() creates an InfoClass.
+    /// </summary>
+    [ComImport, Guid("C0B84829-C109-4991-BC30-C8B06FDDA447"), CoClass(typeof(InfoClass))]
+    public interface Info : _Info
+    {
+    }
+
+    #endregion
     #endregion
 
     #region Event Interfaces
@@ -845,6 +893,18 @@ namespace renlaVio
         /// </summary>
         [PreserveSig, MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1)]
         void Changed();
+    }
+
+    #endregion
+
+    #region __obj_LIST_Event
+    /// <summary>
+    /// The .NET side of __obj_LIST: ComEventInterface names the provider that carries Changed.
+    /// </summary>
+    [ComEventInterface(typeof(__obj_LIST), typeof(__obj_LIST_EventProvider)), ComVisible(false)]
+    public interface __obj_LIST_Event
+    {
+        event __obj_LIST_ChangedEventHandler Changed;
     }
 
     #endregion
