@@ -180,15 +180,15 @@ namespace renlaVio
                 Monitor.Exit(this);
             }
         }
-        /// <summary>
-        /// The argument must implement IConnectionPointContainer, otherwise the cast throws
-        /// InvalidCastException here rather than on the first add.
-        /// </summary>
         event __var_INTEGER_ChangedEventHandler __var_INTEGER_Event.Changed
         {
             add { add_Changed(value); }
             remove { remove_Changed(value); }
         }
+        /// <summary>
+        /// The argument must implement IConnectionPointContainer, otherwise the cast throws
+        /// InvalidCastException here rather than on the first add.
+        /// </summary>
         public __var_INTEGER_EventProvider(object RCWofConnectionPointContainer)
         {
             m_ConnectionPointContainer = (IConnectionPointContainer)RCWofConnectionPointContainer;

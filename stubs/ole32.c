@@ -328,11 +328,13 @@ static int convert(char *v, int type, Record *r) /* converts the VARIANT in plac
     char buf[32], *end, *s;
     if (*vt != VT_I4 && *vt != VT_R8 && *vt != VT_BSTR) return 0;
     if (type == bwSTRING) {
-        if (*vt == VT_I4) sprintf(buf, "%d", *(int32_t *)val);
-        else sprintf(buf, "%.15g", d);
-        r->sval = *vt == VT_BSTR ? bstr(in, blen(in)) : bstr_of(buf);
-        if (*vt != VT_BSTR) *(BSTR *)val = bstr_of(buf);
-        *vt = VT_BSTR;
+        if (*vt != VT_BSTR) {
+            if (*vt == VT_I4) sprintf(buf, "%d", *(int32_t *)val);
+            else sprintf(buf, "%.15g", d);
+            *(BSTR *)val = bstr_of(buf);
+            *vt = VT_BSTR;
+        }
+        r->sval = bstr(*(BSTR *)val, blen(*(BSTR *)val));
         return 1;
     }
     if (*vt == VT_BSTR) {
