@@ -725,12 +725,12 @@ namespace renlaVio
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern obj_LIST New_obj_LIST([In, MarshalAs(UnmanagedType.BStr)] string Filter = "");
         /// <summary>
-        /// When omitted, the receiving pipe asks for 0x3e8 (1000) slots and 10 sender tasks.
+        /// When omitted, the receiving pipe asks for 1000 slots and 10 sender tasks.
         /// </summary>
         [DispId(1610809355)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern obj_PIPE New_obj_PIPEforReceiving([In, MarshalAs(UnmanagedType.BStr)] string PipeName, [In] int MaxSlots = 0x3e8, [In] int MaxSenderTasks = 10);
+        public virtual extern obj_PIPE New_obj_PIPEforReceiving([In, MarshalAs(UnmanagedType.BStr)] string PipeName, [In] int MaxSlots = 1000, [In] int MaxSenderTasks = 10);
         /// <summary>
         /// The sending variant defaults both limits to 0, unlike the receiving variant's defaults.
         /// </summary>
@@ -809,7 +809,7 @@ namespace renlaVio
         obj_LIST New_obj_LIST([In, MarshalAs(UnmanagedType.BStr)] string Filter = "");
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(1610809355), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        obj_PIPE New_obj_PIPEforReceiving([In, MarshalAs(UnmanagedType.BStr)] string PipeName, [In] int MaxSlots = 0x3e8, [In] int MaxSenderTasks = 10);
+        obj_PIPE New_obj_PIPEforReceiving([In, MarshalAs(UnmanagedType.BStr)] string PipeName, [In] int MaxSlots = 1000, [In] int MaxSenderTasks = 10);
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(1610809356), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         obj_PIPE New_obj_PIPEforSending([In, MarshalAs(UnmanagedType.BStr)] string PipeName, [In] int MaxSlots = 0, [In] int MaxSenderTasks = 0);
