@@ -87,12 +87,10 @@ namespace renlaVio
         /// </summary>
         private void Init()
         {
-            IConnectionPoint pPoint = null;
             // The outgoing interface id is built with the Guid(byte[]) constructor, which needs
             // exactly 16 bytes. Each provider in this file uses its own id here.
             Guid iid = new Guid(new byte[] { 168, 56, 237, 163, 218, 202, 173, 79, 187, 45, 117, 251, 146, 40, 41, 251 });
-            m_ConnectionPointContainer.FindConnectionPoint(ref iid, out pPoint);
-            m_ConnectionPoint = pPoint;
+            m_ConnectionPointContainer.FindConnectionPoint(ref iid, out m_ConnectionPoint);
             m_aEventSinkHelpers = new ArrayList();
         }
         /// <summary>
@@ -111,11 +109,9 @@ namespace renlaVio
                     Init();
                 }
                 __var_INTEGER_SinkHelper item = new __var_INTEGER_SinkHelper();
-                int pdwCookie = 0;
                 // If Advise throws, the sink is never added to the list. The finally block still
                 // releases the lock.
-                m_ConnectionPoint.Advise(item, out pdwCookie);
-                item.m_dwCookie = pdwCookie;
+                m_ConnectionPoint.Advise(item, out item.m_dwCookie);
                 // Assigned after Advise, which is why Changed checks for null.
                 item.m_ChangedDelegate = handler;
                 m_aEventSinkHelpers.Add(item);
@@ -237,11 +233,9 @@ namespace renlaVio
         private IConnectionPoint m_ConnectionPoint;
         private void Init()
         {
-            IConnectionPoint pPoint = null;
             // Interface id of the __var_DOUBLE connection point, passed in Guid(byte[]) form.
             Guid iid = new Guid(new byte[] { 163, 126, 4, 246, 160, 129, 250, 79, 163, 202, 66, 231, 113, 249, 231, 245 });
-            m_ConnectionPointContainer.FindConnectionPoint(ref iid, out pPoint);
-            m_ConnectionPoint = pPoint;
+            m_ConnectionPointContainer.FindConnectionPoint(ref iid, out m_ConnectionPoint);
             m_aEventSinkHelpers = new ArrayList();
         }
         public void add_Changed(__var_DOUBLE_ChangedEventHandler handler)
@@ -254,9 +248,7 @@ namespace renlaVio
                     Init();
                 }
                 __var_DOUBLE_SinkHelper item = new __var_DOUBLE_SinkHelper();
-                int pdwCookie = 0;
-                m_ConnectionPoint.Advise(item, out pdwCookie);
-                item.m_dwCookie = pdwCookie;
+                m_ConnectionPoint.Advise(item, out item.m_dwCookie);
                 item.m_ChangedDelegate = handler;
                 m_aEventSinkHelpers.Add(item);
             }
@@ -361,12 +353,10 @@ namespace renlaVio
         private IConnectionPoint m_ConnectionPoint;
         private void Init()
         {
-            IConnectionPoint pPoint = null;
             // Interface id requested from the list object's container. It has to match the Guid
             // attribute on __obj_LIST for the sink to be accepted.
             Guid iid = new Guid(new byte[] { 32, 45, 116, 144, 139, 211, 119, 67, 172, 194, 91, 11, 26, 28, 9, 57 });
-            m_ConnectionPointContainer.FindConnectionPoint(ref iid, out pPoint);
-            m_ConnectionPoint = pPoint;
+            m_ConnectionPointContainer.FindConnectionPoint(ref iid, out m_ConnectionPoint);
             m_aEventSinkHelpers = new ArrayList();
         }
         public void add_Changed(__obj_LIST_ChangedEventHandler handler)
@@ -379,9 +369,7 @@ namespace renlaVio
                     Init();
                 }
                 __obj_LIST_SinkHelper item = new __obj_LIST_SinkHelper();
-                int pdwCookie = 0;
-                m_ConnectionPoint.Advise(item, out pdwCookie);
-                item.m_dwCookie = pdwCookie;
+                m_ConnectionPoint.Advise(item, out item.m_dwCookie);
                 item.m_ChangedDelegate = handler;
                 m_aEventSinkHelpers.Add(item);
             }
@@ -482,11 +470,9 @@ namespace renlaVio
         private IConnectionPoint m_ConnectionPoint;
         private void Init()
         {
-            IConnectionPoint pPoint = null;
             // Interface id of the string callback connection point, in Guid(byte[]) form.
             Guid iid = new Guid(new byte[] { 90, 174, 53, 162, 159, 60, 114, 69, 158, 167, 140, 182, 6, 246, 175, 31 });
-            m_ConnectionPointContainer.FindConnectionPoint(ref iid, out pPoint);
-            m_ConnectionPoint = pPoint;
+            m_ConnectionPointContainer.FindConnectionPoint(ref iid, out m_ConnectionPoint);
             m_aEventSinkHelpers = new ArrayList();
         }
         public void add_Changed(__var_STRING_ChangedEventHandler handler)
@@ -499,9 +485,7 @@ namespace renlaVio
                     Init();
                 }
                 __var_STRING_SinkHelper item = new __var_STRING_SinkHelper();
-                int pdwCookie = 0;
-                m_ConnectionPoint.Advise(item, out pdwCookie);
-                item.m_dwCookie = pdwCookie;
+                m_ConnectionPoint.Advise(item, out item.m_dwCookie);
                 item.m_ChangedDelegate = handler;
                 m_aEventSinkHelpers.Add(item);
             }
@@ -601,11 +585,9 @@ namespace renlaVio
         private IConnectionPoint m_ConnectionPoint;
         private void Init()
         {
-            IConnectionPoint pPoint = null;
             // Interface id of the pipe callback connection point, in Guid(byte[]) form.
             Guid iid = new Guid(new byte[] { 107, 81, 225, 31, 34, 140, 230, 70, 164, 185, 181, 192, 100, 135, 231, 204 });
-            m_ConnectionPointContainer.FindConnectionPoint(ref iid, out pPoint);
-            m_ConnectionPoint = pPoint;
+            m_ConnectionPointContainer.FindConnectionPoint(ref iid, out m_ConnectionPoint);
             m_aEventSinkHelpers = new ArrayList();
         }
         public void add_Changed(__obj_PIPE_ChangedEventHandler handler)
@@ -618,9 +600,7 @@ namespace renlaVio
                     Init();
                 }
                 __obj_PIPE_SinkHelper item = new __obj_PIPE_SinkHelper();
-                int pdwCookie = 0;
-                m_ConnectionPoint.Advise(item, out pdwCookie);
-                item.m_dwCookie = pdwCookie;
+                m_ConnectionPoint.Advise(item, out item.m_dwCookie);
                 item.m_ChangedDelegate = handler;
                 m_aEventSinkHelpers.Add(item);
             }
